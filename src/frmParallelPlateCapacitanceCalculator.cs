@@ -1771,8 +1771,9 @@ namespace ParallelPlateCapacitanceCalculator
         /// </summary>
         private void btnChargeCalculate_Click(object sender, System.EventArgs e)
 		{
-			decimal Cap = decimal.Parse(txtChargeCap.Text);
-			decimal Volt = decimal.Parse(txtChargeVoltage.Text);
+			if (!decimal.TryParse(txtChargeCap.Text, out decimal Cap) ||
+				!decimal.TryParse(txtChargeVoltage.Text, out decimal Volt))
+				return;
 			decimal Result = Cap * Volt;
 			lblChargeResult.Text = Convert.ToString(Result);
 		}
@@ -1797,8 +1798,9 @@ namespace ParallelPlateCapacitanceCalculator
 		/// </summary>
 		private void btnEnergyCalculate_Click(object sender, System.EventArgs e)
 		{
-			decimal Cap = decimal.Parse(txtEnergyCap.Text);
-			decimal Volt = decimal.Parse(txtEnergyVoltage.Text);
+			if (!decimal.TryParse(txtEnergyCap.Text, out decimal Cap) ||
+				!decimal.TryParse(txtEnergyVoltage.Text, out decimal Volt))
+				return;
 			decimal Result= (decimal)0.5 * Cap * (Volt * Volt);
 			lblEnergyResult.Text = Convert.ToString(Result);
 
@@ -1821,11 +1823,11 @@ namespace ParallelPlateCapacitanceCalculator
 		private void btnCapacitanceCalculate_Click(object sender, System.EventArgs e)
 		{
 			
-			// decimal.Parse throws FormatException on empty or malformed text. Nothing is caught
-			// here, so the result label keeps whatever it held before.
-			decimal Area = decimal.Parse(txtPlateArea.Text);
-			decimal Distance = decimal.Parse(txtDistance.Text);
-			decimal Dielectric = decimal.Parse(txtDielectric.Text);
+			// Empty or malformed text calculates nothing; the result was blanked when it was typed.
+			if (!decimal.TryParse(txtPlateArea.Text, out decimal Area) ||
+				!decimal.TryParse(txtDistance.Text, out decimal Distance) ||
+				!decimal.TryParse(txtDielectric.Text, out decimal Dielectric))
+				return;
 			decimal Equat2 = (decimal)(0.2248);
 			decimal Ans;
 			
@@ -1858,8 +1860,9 @@ namespace ParallelPlateCapacitanceCalculator
 		/// </summary>
 		private void btnCRCalculate_Click(object sender, System.EventArgs e)
 		{
-			double Fr = double.Parse(txtCRFrequency.Text);
-			double Cap = double.Parse(txtCRCapacitance.Text);
+			if (!double.TryParse(txtCRFrequency.Text, out double Fr) ||
+				!double.TryParse(txtCRCapacitance.Text, out double Cap))
+				return;
 			double Xc;
 
 			Xc = 1/(6.28 * Fr * Cap);
@@ -1883,8 +1886,9 @@ namespace ParallelPlateCapacitanceCalculator
 		/// </summary>
 		private void btnXLCalculate_Click(object sender, System.EventArgs e)
 		{
-			double Fr = double.Parse(txtIRFrequency.Text);
-			double Inductance = double.Parse(txtIRInductance.Text);
+			if (!double.TryParse(txtIRFrequency.Text, out double Fr) ||
+				!double.TryParse(txtIRInductance.Text, out double Inductance))
+				return;
 			double XL;
 
 			XL = (6.28 * Fr * Inductance);
@@ -1908,8 +1912,9 @@ namespace ParallelPlateCapacitanceCalculator
 		/// </summary>
 		private void button3_Click(object sender, System.EventArgs e)
 		{
-			double L = double.Parse(txtFL.Text);
-			double C = double.Parse(txtFC.Text);
+			if (!double.TryParse(txtFL.Text, out double L) ||
+				!double.TryParse(txtFC.Text, out double C))
+				return;
 			double Fr;
 
 			Fr = (L*C);
@@ -1930,8 +1935,9 @@ namespace ParallelPlateCapacitanceCalculator
 
 		private void button2_Click(object sender, System.EventArgs e)
 		{
-			double Fr = double.Parse(txtCapFr.Text);
-			double L = double.Parse(txtCapL.Text);
+			if (!double.TryParse(txtCapFr.Text, out double Fr) ||
+				!double.TryParse(txtCapL.Text, out double L))
+				return;
 			double C;
 			// 39.4784176 is 4π², which rearranges fr = 1/(2π√(LC)) into C = 1/(4π²·fr²·L).
 			C = (1/(39.4784176*(Fr*Fr)*L));
@@ -1950,8 +1956,9 @@ namespace ParallelPlateCapacitanceCalculator
 
 		private void button1_Click(object sender, System.EventArgs e)
 		{
-			double Fr = double.Parse(txtILFr.Text);
-			double C = double.Parse(txtILC.Text);
+			if (!double.TryParse(txtILFr.Text, out double Fr) ||
+				!double.TryParse(txtILC.Text, out double C))
+				return;
 			double L;
 
 			// Uses the same 4π² rearrangement as the capacitance case, with L and C swapped,
@@ -1977,12 +1984,15 @@ namespace ParallelPlateCapacitanceCalculator
 		/// </summary>
 		private void btnCalculate_Click(object sender, System.EventArgs e)
 		{
-			// double.Parse uses the current culture and throws FormatException on empty or
-			// non-numeric text. That includes the empty fields left by Reset, so Calculate fails
-			// until all three fields are filled again.
-			double LargeRad = double.Parse(txtLargeRadius.Text);
-			double SmallRad = double.Parse(txtSmallRadius.Text);
-			double Length = double.Parse(txtLength.Text);
+			// Empty or non-numeric text, such as the fields left by Reset, calculates nothing and
+			// blanks the result, which these inputs do not blank when they are typed.
+			if (!double.TryParse(txtLargeRadius.Text, out double LargeRad) ||
+				!double.TryParse(txtSmallRadius.Text, out double SmallRad) ||
+				!double.TryParse(txtLength.Text, out double Length))
+			{
+				lblTubeCapResults.Text = "";
+				return;
+			}
 			double Ans,Ans1,Ans2,Ans3;
 			// Halving both diameters into radii does not change their ratio, so Ans2 is the same
 			// as LargeRad / SmallRad.

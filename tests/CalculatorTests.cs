@@ -104,13 +104,22 @@ namespace ParallelPlateCapacitanceCalculator.Tests
         }
 
         [Fact]
-        public void ResetBlanksTheTubeInputsAndResult_SoCalculateThenFails()
+        public void ResetBlanksTheTubeInputsAndResult_SoCalculateThenShowsNothing()
         {
             Click("tabPage6", "btnCalculate");
             Click("tabPage6", "btnReset");
             foreach (string name in new[] { "txtLargeRadius", "txtSmallRadius", "txtLength", "lblTubeCapResults" })
                 Assert.Equal("", Find(name).Text);
-            Assert.Throws<FormatException>(() => Click("tabPage6", "btnCalculate"));
+            Click("tabPage6", "btnCalculate");
+            Assert.Equal("", Find("lblTubeCapResults").Text);
+        }
+
+        [Fact]
+        public void AnEmptyTubeFieldBlanksTheLastResult()
+        {
+            Click("tabPage6", "btnCalculate");
+            Click("tabPage6", "btnCalculate", "txtLength", "");
+            Assert.Equal("", Find("lblTubeCapResults").Text);
         }
 
         [Theory]
@@ -139,17 +148,18 @@ namespace ParallelPlateCapacitanceCalculator.Tests
         }
 
         [Theory]
-        [InlineData("tabPage1", "btnCapacitanceCalculate")]
-        [InlineData("tabPage2", "btnChargeCalculate")]
-        [InlineData("tabPage3", "btnEnergyCalculate")]
-        [InlineData("tabPage4", "btnXLCalculate")]
-        [InlineData("tabPage4", "btnCRCalculate")]
-        [InlineData("tabPage5", "button3")]
-        [InlineData("tabPage5", "button2")]
-        [InlineData("tabPage5", "button1")]
-        public void AnEmptyFieldThrowsFormatException(string tab, string button)
+        [InlineData("tabPage1", "btnCapacitanceCalculate", "lblCapacitanceResults")]
+        [InlineData("tabPage2", "btnChargeCalculate", "lblChargeResult")]
+        [InlineData("tabPage3", "btnEnergyCalculate", "lblEnergyResult")]
+        [InlineData("tabPage4", "btnXLCalculate", "lblIRXLResult")]
+        [InlineData("tabPage4", "btnCRCalculate", "lblCRXcResult")]
+        [InlineData("tabPage5", "button3", "lblFFrResult")]
+        [InlineData("tabPage5", "button2", "lblCapResult")]
+        [InlineData("tabPage5", "button1", "lblILResult")]
+        public void EmptyFieldsShowNoResult(string tab, string button, string result)
         {
-            Assert.Throws<FormatException>(() => Click(tab, button));
+            Click(tab, button);
+            Assert.Equal("", Find(result).Text);
         }
 
         [Fact]

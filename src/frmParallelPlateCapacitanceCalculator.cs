@@ -1652,7 +1652,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.txtLength.Name = "txtLength";
             this.txtLength.Size = new System.Drawing.Size(100, 21);
             this.txtLength.TabIndex = 27;
-            this.txtLength.Text = "0.0762";
+            this.txtLength.Text = Convert.ToString(0.0762);
             this.txtLength.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblLength
@@ -1706,7 +1706,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.txtSmallRadius.Name = "txtSmallRadius";
             this.txtSmallRadius.Size = new System.Drawing.Size(100, 21);
             this.txtSmallRadius.TabIndex = 21;
-            this.txtSmallRadius.Text = "0.0127";
+            this.txtSmallRadius.Text = Convert.ToString(0.0127);
             this.txtSmallRadius.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtLargeRadius
@@ -1715,7 +1715,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.txtLargeRadius.Name = "txtLargeRadius";
             this.txtLargeRadius.Size = new System.Drawing.Size(100, 21);
             this.txtLargeRadius.TabIndex = 20;
-            this.txtLargeRadius.Text = "0.01905";
+            this.txtLargeRadius.Text = Convert.ToString(0.01905);
             this.txtLargeRadius.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // label25

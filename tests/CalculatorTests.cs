@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,7 +11,7 @@ namespace ParallelPlateCapacitanceCalculator.Tests
     // button on its shown tab and reads the result label.
     public class CalculatorTests : IDisposable
     {
-        private readonly frmParallelPlateCapacitanceCalculator form = new frmParallelPlateCapacitanceCalculator();
+        private frmParallelPlateCapacitanceCalculator form = new frmParallelPlateCapacitanceCalculator();
 
         public CalculatorTests()
         {
@@ -96,11 +97,25 @@ namespace ParallelPlateCapacitanceCalculator.Tests
             Assert.Equal(0.0253302959, Result("lblILResult"), 1e-9);
         }
 
-        [Fact]
-        public void TubeCapacitanceFromTheDefaultInputs()
+        [Theory]
+        [InlineData("en-US")]
+        [InlineData("de-DE")]
+        public void TubeCapacitanceFromTheDefaultInputs(string culture)
         {
-            Click("tabPage6", "btnCalculate");
-            Assert.Equal(0.83597, Result("lblTubeCapResults"), 1e-5);
+            CultureInfo before = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo(culture);
+            try
+            {
+                form.Dispose();
+                form = new frmParallelPlateCapacitanceCalculator();
+                form.Show();
+                Click("tabPage6", "btnCalculate");
+                Assert.Equal(0.83597, Result("lblTubeCapResults"), 1e-5);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = before;
+            }
         }
 
         [Fact]

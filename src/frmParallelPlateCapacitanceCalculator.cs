@@ -1032,7 +1032,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.txtILC.Size = new System.Drawing.Size(100, 21);
             this.txtILC.TabIndex = 8;
             this.txtILC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtILC.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.txtILC.TextChanged += new System.EventHandler(this.txtILC_TextChanged);
             // 
             // label27
             // 
@@ -1050,7 +1050,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.txtILFr.Size = new System.Drawing.Size(100, 21);
             this.txtILFr.TabIndex = 7;
             this.txtILFr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtILFr.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
+            this.txtILFr.TextChanged += new System.EventHandler(this.txtILFr_TextChanged);
             // 
             // label28
             // 
@@ -1142,7 +1142,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.txtCapL.Size = new System.Drawing.Size(100, 21);
             this.txtCapL.TabIndex = 5;
             this.txtCapL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCapL.TextChanged += new System.EventHandler(this.textBox3_TextChanged);
+            this.txtCapL.TextChanged += new System.EventHandler(this.txtCapL_TextChanged);
             // 
             // label34
             // 
@@ -1160,7 +1160,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.txtCapFr.Size = new System.Drawing.Size(100, 21);
             this.txtCapFr.TabIndex = 4;
             this.txtCapFr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCapFr.TextChanged += new System.EventHandler(this.textBox4_TextChanged);
+            this.txtCapFr.TextChanged += new System.EventHandler(this.txtCapFr_TextChanged);
             // 
             // label35
             // 
@@ -1243,7 +1243,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.txtFC.Size = new System.Drawing.Size(100, 21);
             this.txtFC.TabIndex = 2;
             this.txtFC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtFC.TextChanged += new System.EventHandler(this.textBox5_TextChanged);
+            this.txtFC.TextChanged += new System.EventHandler(this.txtFC_TextChanged);
             // 
             // txtFL
             // 
@@ -1252,7 +1252,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.txtFL.Size = new System.Drawing.Size(100, 21);
             this.txtFL.TabIndex = 1;
             this.txtFL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtFL.TextChanged += new System.EventHandler(this.textBox6_TextChanged);
+            this.txtFL.TextChanged += new System.EventHandler(this.txtFL_TextChanged);
             // 
             // label40
             // 
@@ -1923,12 +1923,12 @@ namespace ParallelPlateCapacitanceCalculator
 			lblFFrResult.Text = Convert.ToString(Fr);
 		}
 
-		private void textBox6_TextChanged(object sender, System.EventArgs e)
+		private void txtFL_TextChanged(object sender, System.EventArgs e)
 		{
 			lblFFrResult.Text = "";
 		}
 
-		private void textBox5_TextChanged(object sender, System.EventArgs e)
+		private void txtFC_TextChanged(object sender, System.EventArgs e)
 		{
 			lblFFrResult.Text = "";
 		}
@@ -1944,12 +1944,12 @@ namespace ParallelPlateCapacitanceCalculator
 			lblCapResult.Text = Convert.ToString(C);
 		}
 
-		private void textBox4_TextChanged(object sender, System.EventArgs e)
+		private void txtCapFr_TextChanged(object sender, System.EventArgs e)
 		{
 			lblCapResult.Text = "";
 		}
 
-		private void textBox3_TextChanged(object sender, System.EventArgs e)
+		private void txtCapL_TextChanged(object sender, System.EventArgs e)
 		{
 			lblCapResult.Text = "";
 		}
@@ -1967,12 +1967,12 @@ namespace ParallelPlateCapacitanceCalculator
 			lblILResult.Text = Convert.ToString(L);
 		}
 
-		private void textBox2_TextChanged(object sender, System.EventArgs e)
+		private void txtILFr_TextChanged(object sender, System.EventArgs e)
 		{
 			lblILResult.Text = "";
 		}
 
-		private void textBox1_TextChanged(object sender, System.EventArgs e)
+		private void txtILC_TextChanged(object sender, System.EventArgs e)
 		{
 			lblILResult.Text = "";
 		}

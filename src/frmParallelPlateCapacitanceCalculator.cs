@@ -75,7 +75,7 @@ namespace ParallelPlateCapacitanceCalculator
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.Label label23;
         private System.Windows.Forms.Label label24;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnILCalculate;
         private System.Windows.Forms.Label lblILResult;
         private System.Windows.Forms.Label label26;
         private System.Windows.Forms.TextBox txtILC;
@@ -86,7 +86,7 @@ namespace ParallelPlateCapacitanceCalculator
         private System.Windows.Forms.Label label29;
         private System.Windows.Forms.Label label30;
         private System.Windows.Forms.Label label31;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnCapCalculate;
         private System.Windows.Forms.Label lblCapResult;
         private System.Windows.Forms.Label label33;
         private System.Windows.Forms.TextBox txtCapL;
@@ -96,7 +96,7 @@ namespace ParallelPlateCapacitanceCalculator
         private System.Windows.Forms.GroupBox fraFr;
         private System.Windows.Forms.Label label36;
         private System.Windows.Forms.Label label37;
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button btnFrCalculate;
         private System.Windows.Forms.Label label38;
         private System.Windows.Forms.Label lblFFrResult;
         private System.Windows.Forms.TextBox txtFC;
@@ -246,7 +246,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.label22 = new System.Windows.Forms.Label();
             this.label23 = new System.Windows.Forms.Label();
             this.label24 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnILCalculate = new System.Windows.Forms.Button();
             this.lblILResult = new System.Windows.Forms.Label();
             this.label26 = new System.Windows.Forms.Label();
             this.txtILC = new System.Windows.Forms.TextBox();
@@ -257,7 +257,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.label29 = new System.Windows.Forms.Label();
             this.label30 = new System.Windows.Forms.Label();
             this.label31 = new System.Windows.Forms.Label();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnCapCalculate = new System.Windows.Forms.Button();
             this.lblCapResult = new System.Windows.Forms.Label();
             this.label33 = new System.Windows.Forms.Label();
             this.txtCapL = new System.Windows.Forms.TextBox();
@@ -267,7 +267,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.fraFr = new System.Windows.Forms.GroupBox();
             this.label36 = new System.Windows.Forms.Label();
             this.label37 = new System.Windows.Forms.Label();
-            this.button3 = new System.Windows.Forms.Button();
+            this.btnFrCalculate = new System.Windows.Forms.Button();
             this.label38 = new System.Windows.Forms.Label();
             this.lblFFrResult = new System.Windows.Forms.Label();
             this.txtFC = new System.Windows.Forms.TextBox();
@@ -956,7 +956,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.fraInductance.Controls.Add(this.label22);
             this.fraInductance.Controls.Add(this.label23);
             this.fraInductance.Controls.Add(this.label24);
-            this.fraInductance.Controls.Add(this.button1);
+            this.fraInductance.Controls.Add(this.btnILCalculate);
             this.fraInductance.Controls.Add(this.lblILResult);
             this.fraInductance.Controls.Add(this.label26);
             this.fraInductance.Controls.Add(this.txtILC);
@@ -997,15 +997,15 @@ namespace ParallelPlateCapacitanceCalculator
             this.label24.TabIndex = 20;
             this.label24.Text = "uF";
             // 
-            // button1
+            // btnILCalculate
             // 
-            this.button1.Location = new System.Drawing.Point(53, 167);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(100, 23);
-            this.button1.TabIndex = 9;
-            this.button1.Text = "Calculate";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnILCalculate.Location = new System.Drawing.Point(53, 167);
+            this.btnILCalculate.Name = "btnILCalculate";
+            this.btnILCalculate.Size = new System.Drawing.Size(100, 23);
+            this.btnILCalculate.TabIndex = 9;
+            this.btnILCalculate.Text = "Calculate";
+            this.btnILCalculate.UseVisualStyleBackColor = true;
+            this.btnILCalculate.Click += new System.EventHandler(this.btnILCalculate_Click);
             // 
             // lblILResult
             // 
@@ -1066,7 +1066,7 @@ namespace ParallelPlateCapacitanceCalculator
             this.fraCapacitance.Controls.Add(this.label29);
             this.fraCapacitance.Controls.Add(this.label30);
             this.fraCapacitance.Controls.Add(this.label31);
-            this.fraCapacitance.Controls.Add(this.button2);
+            this.fraCapacitance.Controls.Add(this.btnCapCalculate);
             this.fraCapacitance.Controls.Add(this.lblCapResult);
             this.fraCapacitance.Controls.Add(this.label33);
             this.fraCapacitance.Controls.Add(this.txtCapL);
@@ -1107,15 +1107,15 @@ namespace ParallelPlateCapacitanceCalculator
             this.label31.TabIndex = 10;
             this.label31.Text = "H";
             // 
-            // button2
+            // btnCapCalculate
             // 
-            this.button2.Location = new System.Drawing.Point(53, 167);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(100, 23);
-            this.button2.TabIndex = 6;
-            this.button2.Text = "Calculate";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnCapCalculate.Location = new System.Drawing.Point(53, 167);
+            this.btnCapCalculate.Name = "btnCapCalculate";
+            this.btnCapCalculate.Size = new System.Drawing.Size(100, 23);
+            this.btnCapCalculate.TabIndex = 6;
+            this.btnCapCalculate.Text = "Calculate";
+            this.btnCapCalculate.UseVisualStyleBackColor = true;
+            this.btnCapCalculate.Click += new System.EventHandler(this.btnCapCalculate_Click);
             // 
             // lblCapResult
             // 
@@ -1175,7 +1175,7 @@ namespace ParallelPlateCapacitanceCalculator
             // 
             this.fraFr.Controls.Add(this.label36);
             this.fraFr.Controls.Add(this.label37);
-            this.fraFr.Controls.Add(this.button3);
+            this.fraFr.Controls.Add(this.btnFrCalculate);
             this.fraFr.Controls.Add(this.label38);
             this.fraFr.Controls.Add(this.lblFFrResult);
             this.fraFr.Controls.Add(this.txtFC);
@@ -1208,15 +1208,15 @@ namespace ParallelPlateCapacitanceCalculator
             this.label37.TabIndex = 8;
             this.label37.Text = "uF";
             // 
-            // button3
+            // btnFrCalculate
             // 
-            this.button3.Location = new System.Drawing.Point(49, 168);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(100, 23);
-            this.button3.TabIndex = 3;
-            this.button3.Text = "Calculate";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btnFrCalculate.Location = new System.Drawing.Point(49, 168);
+            this.btnFrCalculate.Name = "btnFrCalculate";
+            this.btnFrCalculate.Size = new System.Drawing.Size(100, 23);
+            this.btnFrCalculate.TabIndex = 3;
+            this.btnFrCalculate.Text = "Calculate";
+            this.btnFrCalculate.UseVisualStyleBackColor = true;
+            this.btnFrCalculate.Click += new System.EventHandler(this.btnFrCalculate_Click);
             // 
             // label38
             // 
@@ -1910,7 +1910,7 @@ namespace ParallelPlateCapacitanceCalculator
 		/// Resonant frequency fr = 1/(2π·√(LC)). For example, L = 1 and C = 1 give 1 / 6.28 ≈
 		/// 0.159. A negative product makes Math.Sqrt return NaN, and a zero product gives Infinity.
 		/// </summary>
-		private void button3_Click(object sender, System.EventArgs e)
+		private void btnFrCalculate_Click(object sender, System.EventArgs e)
 		{
 			if (!double.TryParse(txtFL.Text, out double L) ||
 				!double.TryParse(txtFC.Text, out double C))
@@ -1933,7 +1933,7 @@ namespace ParallelPlateCapacitanceCalculator
 			lblFFrResult.Text = "";
 		}
 
-		private void button2_Click(object sender, System.EventArgs e)
+		private void btnCapCalculate_Click(object sender, System.EventArgs e)
 		{
 			if (!double.TryParse(txtCapFr.Text, out double Fr) ||
 				!double.TryParse(txtCapL.Text, out double L))
@@ -1954,7 +1954,7 @@ namespace ParallelPlateCapacitanceCalculator
 			lblCapResult.Text = "";
 		}
 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void btnILCalculate_Click(object sender, System.EventArgs e)
 		{
 			if (!double.TryParse(txtILFr.Text, out double Fr) ||
 				!double.TryParse(txtILC.Text, out double C))

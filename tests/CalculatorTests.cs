@@ -79,21 +79,21 @@ namespace ParallelPlateCapacitanceCalculator.Tests
         [Fact]
         public void ResonantFrequency()
         {
-            Click("tabPage5", "button3", "txtFL", "0.01", "txtFC", "0.0001");
+            Click("tabPage5", "btnFrCalculate", "txtFL", "0.01", "txtFC", "0.0001");
             Assert.Equal(159.2356688, Result("lblFFrResult"), 1e-6);
         }
 
         [Fact]
         public void CapacitanceForResonance()
         {
-            Click("tabPage5", "button2", "txtCapFr", "0.5", "txtCapL", "2");
+            Click("tabPage5", "btnCapCalculate", "txtCapFr", "0.5", "txtCapL", "2");
             Assert.Equal(0.0506605918, Result("lblCapResult"), 1e-9);
         }
 
         [Fact]
         public void InductanceForResonance()
         {
-            Click("tabPage5", "button1", "txtILFr", "0.5", "txtILC", "4");
+            Click("tabPage5", "btnILCalculate", "txtILFr", "0.5", "txtILC", "4");
             Assert.Equal(0.0253302959, Result("lblILResult"), 1e-9);
         }
 
@@ -168,9 +168,9 @@ namespace ParallelPlateCapacitanceCalculator.Tests
         [InlineData("tabPage3", "btnEnergyCalculate", "lblEnergyResult")]
         [InlineData("tabPage4", "btnXLCalculate", "lblIRXLResult")]
         [InlineData("tabPage4", "btnCRCalculate", "lblCRXcResult")]
-        [InlineData("tabPage5", "button3", "lblFFrResult")]
-        [InlineData("tabPage5", "button2", "lblCapResult")]
-        [InlineData("tabPage5", "button1", "lblILResult")]
+        [InlineData("tabPage5", "btnFrCalculate", "lblFFrResult")]
+        [InlineData("tabPage5", "btnCapCalculate", "lblCapResult")]
+        [InlineData("tabPage5", "btnILCalculate", "lblILResult")]
         public void EmptyFieldsShowNoResult(string tab, string button, string result)
         {
             Click(tab, button);

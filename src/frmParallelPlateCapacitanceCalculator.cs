@@ -1998,9 +1998,8 @@ namespace ParallelPlateCapacitanceCalculator
 			// as LargeRad / SmallRad.
 			double LRad = LargeRad / 2.0;
 			double SRad = SmallRad / 2.0;
-			double Len = Length;
 
-			Ans1 = (5.560312E-11 * Len);
+			Ans1 = (5.560312E-11 * Length);
 			Ans2 = (LRad / SRad);
 			// Equal diameters give a log of zero, so the result becomes Infinity. A first value
 			// smaller than the second gives a negative log and a negative result. Neither case
